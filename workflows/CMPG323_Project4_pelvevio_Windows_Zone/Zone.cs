@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace CMPG323_Project4_pelvevio_Windows
+{
+    public class Zone : Activity
+    {
+    }
+}
